@@ -1,0 +1,20 @@
+using UnityEngine;
+namespace Alpha
+{
+    public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
+    {
+        private static T instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = FindObjectOfType<T>();
+                }
+                return instance;
+            }
+        }
+    }
+}

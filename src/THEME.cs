@@ -1,0 +1,4 @@
+public enum THEME{
+    DEFAULT = 0,
+    DARK = 1
+}
